@@ -53,6 +53,8 @@ namespace QuaneRio
             xaxis.MajorGrid.Color = System.Drawing.Color.Pink;
             this.UpdateScale(1000);
             Graph.fpTimeAmp = new TimeAmplitudeCBDelegate(this.TimeAmplitudeCB);
+            System.Windows.Forms.Timer refreshTimer = new System.Windows.Forms.Timer { Interval = 100, Enabled = true };
+            refreshTimer.Tick += new EventHandler(this.RefreshTimerTick);
         }
 
         public void UpdateScale(int vb)
