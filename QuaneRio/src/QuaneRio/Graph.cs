@@ -15,8 +15,8 @@ namespace QuaneRio
         static TimeAmplitudeCBDelegate fpTimeAmp;
         private double YC;
         private const double YS = 15.0;
-        private double[] ZtgBuf = new double[64];
-        private double[] ZampBuf = new double[64];
+        private double[] ZtgBuf = new double[ZBufSize];
+        private double[] ZampBuf = new double[ZBufSize];
         private int ZBufIdx;
         private int ZResetCountdown;
         private double lastTg;
@@ -25,22 +25,21 @@ namespace QuaneRio
 
         public Graph()
         {
-            base.ScrollGrace = 0.0;
-            base.ScrollMaxX = 0.0;
-            base.ScrollMaxY = 0.0;
-            base.ScrollMaxY2 = 0.0;
-            base.ScrollMinX = 0.0;
-            base.ScrollMinY = 0.0;
-            base.ScrollMinY2 = 0.0;
-            GraphPane graphPane = base.GraphPane;
-            graphPane.AddCurve("", (IPointList)new PointPairList(), System.Drawing.Color.Blue, SymbolType.None);
-            graphPane.AddCurve("", (IPointList)new PointPairList(), System.Drawing.Color.DarkViolet, SymbolType.None);
+            ScrollGrace = 0.0;
+            ScrollMaxX = 0.0;
+            ScrollMaxY = 0.0;
+            ScrollMaxY2 = 0.0;
+            ScrollMinX = 0.0;
+            ScrollMinY = 0.0;
+            ScrollMinY2 = 0.0;
+            GraphPane graphPane = GraphPane;
+            graphPane.AddCurve("", new PointPairList(), System.Drawing.Color.Blue, SymbolType.None);
+            graphPane.AddCurve("", new PointPairList(), System.Drawing.Color.DarkViolet, SymbolType.None);
             graphPane.Title.Text = "PPG Output";
             graphPane.YAxis.Title.Text = "mV";
             graphPane.XAxis.Title.Text = "Time (s)";
-            double num = 5.0;
-            Axis xaxis = ((ZedGraphControl)this).GraphPane.XAxis;
-            xaxis.Scale.Max = num;
+            Axis xaxis = graphPane.XAxis;
+            xaxis.Scale.Max = 5.0;
             xaxis.Scale.MajorStep = 1.0;
             xaxis.Scale.MinorStep = 0.2;
             xaxis.MinorGrid.IsVisible = true;
@@ -61,10 +60,10 @@ namespace QuaneRio
         {
             // The Y range is centred on vb with 15 units each side; for example, 1000 gives a
             // range of 985 to 1015.
-            this.YC = (double)vb;
-            Axis yaxis = ((ZedGraphControl)this).GraphPane.YAxis;
-            yaxis.Scale.Max = this.YC + 15.0;
-            yaxis.Scale.Min = this.YC - 15.0;
+            this.YC = vb;
+            Axis yaxis = GraphPane.YAxis;
+            yaxis.Scale.Max = this.YC + YS;
+            yaxis.Scale.Min = this.YC - YS;
             yaxis.Scale.MajorStep = 3.0;
             yaxis.Scale.MinorStep = 1.5;
             yaxis.MinorGrid.IsVisible = true;
@@ -77,21 +76,20 @@ namespace QuaneRio
             yaxis.MajorGrid.DashOff = 0.0f;
             yaxis.MajorGrid.DashOn = 10f;
             this.ResetGraph();
-            ((ZedGraphControl)this).Invalidate();
+            Invalidate();
         }
 
         public void ResetGraph()
         {
-            ((ZedGraphControl)this).GraphPane.CurveList[0].Clear();
-            ((ZedGraphControl)this).GraphPane.CurveList[1].Clear();
+            GraphPane.CurveList[0].Clear();
+            GraphPane.CurveList[1].Clear();
         }
 
         public void RegisterSDK()
         {
             // Registration uses the delegate created in the most recent constructor call, so with
             // several Graph instances only the newest one receives samples.
-            IntPtr functionPointerForDelegate = Marshal.GetFunctionPointerForDelegate((Delegate)Graph.fpTimeAmp);
-            MelviRia.PPG_SDK.RegisterTimeAmpCB(functionPointerForDelegate);
+            MelviRia.PPG_SDK.RegisterTimeAmpCB(Marshal.GetFunctionPointerForDelegate(Graph.fpTimeAmp));
         }
 
         private void RefreshTimerTick(object sender, EventArgs args) {
@@ -103,33 +101,30 @@ namespace QuaneRio
             // Folds the device time into a 0-5 s sweep to match the X axis maximum; for example
             // 12.3 s maps to 2.3 s. The cast truncates toward zero, so negative times would stay
             // negative.
-            double num = time - (double)((int)time / 5 * 5);
+            double tg = time - (int)time / 5 * 5;
             if (this.ZResetCountdown != 0 && --this.ZResetCountdown == 0)
                 this.ResetGraph();
             // A flush happens when the 64-slot buffer is full or when the folded time drops,
             // meaning the sweep wrapped. The flush must run before the store below, or index 64
             // would overflow the buffers.
-            if (this.ZBufIdx == 64 || num < this.lastTg)
+            if (this.ZBufIdx == ZBufSize || tg < this.lastTg)
             {
                 // After a wrap, the old trace stays visible for 32 more samples before ResetGraph
                 // clears it.
-                if (num < this.lastTg)
+                if (tg < this.lastTg)
                     this.ZResetCountdown = 32;
                 for (int index = 0; index < this.ZBufIdx; ++index)
-                    ((ZedGraphControl)this).GraphPane.CurveList[0].AddPoint(this.ZtgBuf[index], this.ZampBuf[index] + this.YC);
-                ((ZedGraphControl)this).Invalidate();
+                    GraphPane.CurveList[0].AddPoint(this.ZtgBuf[index], this.ZampBuf[index] + this.YC);
+                Invalidate();
                 // The points just flushed keep their pre-wrap times, so the old sweep is completed
                 // before the countdown clears it.
                 this.ZBufIdx = 0;
             }
-            this.ZtgBuf[this.ZBufIdx] = num;
-            double[] zampBuf = this.ZampBuf;
-            int zbufIdx = this.ZBufIdx;
-            this.ZBufIdx = zbufIdx + 1;
+            this.ZtgBuf[this.ZBufIdx] = tg;
             // Samples are stored scaled by 2.5, and YC is added only when plotting, so a later
             // UpdateScale shifts every point flushed afterwards.
-            zampBuf[zbufIdx] = amp * 2.5;
-            this.lastTg = num;
+            this.ZampBuf[this.ZBufIdx++] = amp * 2.5;
+            this.lastTg = tg;
         }
     }
 }
