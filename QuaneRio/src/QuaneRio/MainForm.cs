@@ -81,7 +81,7 @@ namespace QuaneRio
         void updatedManual()
         {
             // convert the value of numeric upDowns to float data type
-            var ri = (int)numDC.Value;
+            var dc = (int)numDC.Value;
             var ac = (float)numAC.Value;
             // The device takes AC in hundredths of a millivolt, e.g. 12.5 mV becomes 1250; the
             // cast truncates anything finer than 0.01 mV.
@@ -129,18 +129,18 @@ namespace QuaneRio
             }
 
             // register waveform to SDK
-            PPG_SDK.SendFineTune(wavef, noiseOutputFrequency, ri, ppg, bpm, checkBox_SyncManual.Checked);
+            PPG_SDK.SendFineTune(wavef, noiseOutputFrequency, dc, ppg, bpm, checkBox_SyncManual.Checked);
         }
 
         // update event function for DC
         private void manual_DCChanged(object sender, EventArgs e)
         {
             // get the value of DC
-            var ri = (int)numDC.Value;
-            labVbManual.Text = "Vb = " + ri.ToString() + "mV";
+            var dc = (int)numDC.Value;
+            labVbManual.Text = "Vb = " + dc.ToString() + "mV";
 
             // get the value of PI
-            var pi = (float)numAC.Value * 100 / ri;
+            var pi = (float)numAC.Value * 100 / dc;
             // PI is AC as a percent of DC, e.g. 12.5 mV over 625 mV gives 2.00%. DC's minimum of
             // 100 keeps the divisor above zero.
             labPiManual.Text = "PI = " + pi.ToString("0.00") + "%";
